@@ -379,7 +379,7 @@ namespace test_ui
             // 
             this.KeyBox.BorderThickness = 0;
             this.KeyBox.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.KeyBox.DefaultText = "Enter Your Email";
+            this.KeyBox.DefaultText = "";
             this.KeyBox.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
             this.KeyBox.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
             this.KeyBox.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);

@@ -17,7 +17,7 @@ namespace test_ui
         IFirebaseConfig fcon = new FirebaseConfig
         {
             AuthSecret = "YOUR_FIREBASE_AUTH_SECRET",
-            BasePath = "https://app-default-rtdb.database.example/"
+            BasePath = Environment.GetEnvironmentVariable("FIREBASE_URL") ?? "https://app-default-rtdb.database.example/"
         };
 
         IFirebaseClient client;

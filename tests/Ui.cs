@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Concurrent;
+using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -7,20 +10,40 @@ using Xunit;
 
 namespace test_ui.Tests
 {
-    // Runs a test's forms on a thread of their own and pumps their messages.
+    // Runs the tests' forms on one thread of their own, as the program does, and pumps their messages.
     static class Ui
     {
+        private static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+
+        static Ui()
+        {
+            var thread = new Thread(() =>
+            {
+                // As Application.Run does, so that awaits come back to this thread.
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                foreach (Action body in work.GetConsumingEnumerable())
+                {
+                    body();
+                }
+            });
+            thread.IsBackground = true;
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+        }
+
         public static void Run(Action body)
         {
             Exception failure = null;
-            var thread = new Thread(() =>
+            using (var done = new ManualResetEventSlim())
             {
-                try { body(); }
-                catch (Exception e) { failure = e; }
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
+                work.Add(() =>
+                {
+                    try { body(); }
+                    catch (Exception e) { failure = e; }
+                    finally { done.Set(); }
+                });
+                done.Wait();
+            }
             if (failure != null)
             {
                 throw new Exception("UI thread failed", failure);
@@ -30,6 +53,41 @@ namespace test_ui.Tests
         public static T Find<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true)[0];
+        }
+
+        public static void Pump(Func<bool> done)
+        {
+            DateTime until = DateTime.Now.AddSeconds(10);
+            while (!done() && DateTime.Now < until)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        // Clicks the button and answers the message box it opens (Mono's MessageBoxForm); returns its text.
+        public static string ClickAndReadMessage(Button button)
+        {
+            string message = null;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 20 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
+                    {
+                        FieldInfo text = open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        if (text != null)
+                        {
+                            message = (string)text.GetValue(open);
+                            open.Close();
+                        }
+                    }
+                };
+                timer.Start();
+                button.PerformClick();
+                Pump(() => message != null);
+            }
+            return message;
         }
     }
 }
