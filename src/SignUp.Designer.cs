@@ -286,6 +286,7 @@ namespace test_ui
             this.minimizeToolStripMenuItem.Name = "minimizeToolStripMenuItem";
             this.minimizeToolStripMenuItem.Size = new System.Drawing.Size(139, 22);
             this.minimizeToolStripMenuItem.Text = "Minimize";
+            this.minimizeToolStripMenuItem.Click += new System.EventHandler(this.MinBtn_Click);
             // 
             // closeToolStripMenuItem
             // 
@@ -295,6 +296,7 @@ namespace test_ui
             this.closeToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.F4;
             this.closeToolStripMenuItem.Size = new System.Drawing.Size(139, 22);
             this.closeToolStripMenuItem.Text = "Exit";
+            this.closeToolStripMenuItem.Click += new System.EventHandler(this.ExitBtn_Click);
             // 
             // ExitBtn
             // 
@@ -364,6 +366,7 @@ namespace test_ui
             this.CancelBtn.Size = new System.Drawing.Size(163, 45);
             this.CancelBtn.TabIndex = 13;
             this.CancelBtn.Text = "Cancel";
+            this.CancelBtn.Click += new System.EventHandler(this.ExitBtn_Click);
             // 
             // SignupElipse
             // 
