@@ -10,7 +10,7 @@ namespace test_ui.Tests
     {
         const string Seed = "{'Ids': {'alice@example': 'A1B2C3'}, 'Accounts': {'taken': {'Username': 'taken'}}}";
 
-        static string SignUpWith(StandInServer server, string user, string email, string key, string password, string confirm, Action<SignUp> after = null)
+        static string SignUpWith(StandInServer server, string user, string email, string key, string password, string confirm, Action after = null)
         {
             string message = null;
             Environment.SetEnvironmentVariable("FIREBASE_URL", server.Url);
@@ -25,7 +25,7 @@ namespace test_ui.Tests
                 Ui.Find<TextBox>(form, "PasswordBox").AppendText(password);
                 Ui.Find<TextBox>(form, "ConfirmBox").AppendText(confirm);
                 message = Ui.ClickAndReadMessage(Ui.Find<Button>(form, "SignUpBtn"));
-                after?.Invoke(form);
+                after?.Invoke();
                 foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
                 {
                     open.Dispose();
@@ -40,7 +40,7 @@ namespace test_ui.Tests
             using (var server = new StandInServer(Seed))
             {
                 bool loginOpened = false;
-                string message = SignUpWith(server, "alice", "alice@example.com", "A1B2C3", "secret", "secret", form =>
+                string message = SignUpWith(server, "alice", "alice@example.com", "A1B2C3", "secret", "secret", () =>
                 {
                     Ui.Pump(() => Application.OpenForms.OfType<Login>().Any());
                     loginOpened = Application.OpenForms.OfType<Login>().Any();
