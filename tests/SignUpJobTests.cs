@@ -24,7 +24,7 @@ namespace test_ui.Tests
                 Ui.Find<TextBox>(form, "KeyBox").AppendText(key);
                 Ui.Find<TextBox>(form, "PasswordBox").AppendText(password);
                 Ui.Find<TextBox>(form, "ConfirmBox").AppendText(confirm);
-                message = Ui.ClickAndReadMessage(Ui.Find<Button>(form, "SignUpBtn"));
+                message = Ui.ReadMessage(Ui.Find<Button>(form, "SignUpBtn").PerformClick);
                 after?.Invoke();
                 foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
                 {
@@ -55,6 +55,19 @@ namespace test_ui.Tests
                 Assert.Equal("secret", LoginCheck.Default.Password);
                 Assert.Equal("A1B2C3", LoginCheck.Default.Key);
             }
+        }
+
+        [Fact]
+        public void SaysSoWhenTheDatabaseCannotBeReached()
+        {
+            Environment.SetEnvironmentVariable("FIREBASE_URL", "no url");
+            Ui.Run(() =>
+            {
+                using (var form = new SignUp())
+                {
+                    Assert.Equal("There was a problem in the internet. Please try again with internet connection", Ui.ReadMessage(form.Show));
+                }
+            });
         }
 
         [Theory]

@@ -65,8 +65,8 @@ namespace test_ui.Tests
             }
         }
 
-        // Clicks the button and answers the message box it opens (Mono's MessageBoxForm); returns its text.
-        public static string ClickAndReadMessage(Button button)
+        // Does what opens a message box and answers the box (Mono's MessageBoxForm); returns its text.
+        public static string ReadMessage(Action opener)
         {
             string message = null;
             using (var timer = new System.Windows.Forms.Timer { Interval = 20 })
@@ -84,7 +84,7 @@ namespace test_ui.Tests
                     }
                 };
                 timer.Start();
-                button.PerformClick();
+                opener();
                 Pump(() => message != null);
             }
             return message;
