@@ -21,17 +21,9 @@ namespace Siticone.UI.WinForms
             get { return target; }
             set
             {
-                if (target != null)
-                {
-                    target.MouseDown -= Target_MouseDown;
-                    target.MouseMove -= Target_MouseMove;
-                }
                 target = value;
-                if (target != null)
-                {
-                    target.MouseDown += Target_MouseDown;
-                    target.MouseMove += Target_MouseMove;
-                }
+                target.MouseDown += Target_MouseDown;
+                target.MouseMove += Target_MouseMove;
             }
         }
 
