@@ -3,6 +3,7 @@
 // PUT stores the body's JSON value there, DELETE removes it.
 // Usage: mono FirebaseServer.exe PORT [START.json]
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -76,7 +77,7 @@ namespace FirebaseServer
             }
         }
 
-        static JToken Find(System.Collections.Generic.IEnumerable<string> keys)
+        static JToken Find(IEnumerable<string> keys)
         {
             JToken node = tree;
             foreach (string key in keys)
