@@ -55,6 +55,11 @@ namespace test_ui
 
                         MessageBox.Show("Please Enter A Username");
                     }
+                    else if (UserBox.Text.IndexOfAny(new char[] { '/', '\\', '?', '#' }) >= 0)
+                    {
+
+                        MessageBox.Show("Please Enter A Valid Username"); // Slashes Would Put The Account Inside Another One
+                    }
                     else
                     {
                         if (EmailBox.Text == "")

@@ -74,6 +74,7 @@ namespace test_ui.Tests
         [InlineData("", "", "", "", "", "Please Enter The Information")]
         [InlineData("alice", "alice@example.com", "", "secret", "secret", "Please Enter The Id You Were Sent")]
         [InlineData("", "alice@example.com", "A1B2C3", "secret", "secret", "Please Enter A Username")]
+        [InlineData("al/ice", "alice@example.com", "A1B2C3", "secret", "secret", "Please Enter A Valid Username")]
         [InlineData("alice", "", "A1B2C3", "secret", "secret", "Please Enter Your Email")]
         [InlineData("alice", "alice@example.com", "A1B2C3", "", "secret", "Please Enter A Password")]
         [InlineData("alice", "alice@example.com", "A1B2C3", "secret", "other", "Please Enter The Same Password")]
