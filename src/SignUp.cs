@@ -87,64 +87,71 @@ namespace test_ui
                                         Path = pos >= 0 ? EmailBox.Text.Remove(pos).ToString() : EmailBox.Text
                                     };
 
-                                    FirebaseResponse res4 = await client.GetAsync("Accounts/" + inf.Username + "/Username"); // Download The Username From Firebase
-                                    string Exists = res4.ResultAs<string>();
-
-                                    FirebaseResponse res2 = await client.GetAsync("Accounts/" + inf.Path);
-                                    string User = res2.ResultAs<string>();
-
-                                    FirebaseResponse res = await client.GetAsync("Ids/" + inf.Path); // Download The Ids From Firebase
-                                    string CorrectId = res.ResultAs<string>();
-
-                                    if (User == KeyBox.Text) // If There Is No Info In Firebase About The User And Key Continue LIke Normal, Else This Account Already Exists
+                                    try
                                     {
-                                        MessageBox.Show("Account Already Exists");
+                                        FirebaseResponse res4 = await client.GetAsync("Accounts/" + inf.Username + "/Username"); // Download The Username From Firebase
+                                        string Exists = res4.ResultAs<string>();
 
-                                    }
-                                    else
-                                    {
-                                        string EmailToCheck = EmailBox.Text;
-                                        if (IsValidEmail(EmailToCheck) == true)  // Check For Valid Email
+                                        FirebaseResponse res2 = await client.GetAsync("Accounts/" + inf.Path);
+                                        string User = res2.ResultAs<string>();
+
+                                        FirebaseResponse res = await client.GetAsync("Ids/" + inf.Path); // Download The Ids From Firebase
+                                        string CorrectId = res.ResultAs<string>();
+
+                                        if (User == KeyBox.Text) // If There Is No Info In Firebase About The User And Key Continue LIke Normal, Else This Account Already Exists
                                         {
-                                            if (CorrectId == KeyBox.Text)   // Check If The Ids Match
-                                            {
+                                            MessageBox.Show("Account Already Exists");
 
-                                                if (Exists == UserBox.Text)  // If The User And Key Were Not Taken Or Done Trying To Sign Up
+                                        }
+                                        else
+                                        {
+                                            string EmailToCheck = EmailBox.Text;
+                                            if (IsValidEmail(EmailToCheck) == true)  // Check For Valid Email
+                                            {
+                                                if (CorrectId == KeyBox.Text)   // Check If The Ids Match
                                                 {
 
-                                                    MessageBox.Show("Account Already Exists");
+                                                    if (Exists == UserBox.Text)  // If The User And Key Were Not Taken Or Done Trying To Sign Up
+                                                    {
+
+                                                        MessageBox.Show("Account Already Exists");
+                                                    }
+                                                    else
+                                                    {
+
+                                                        LoginCheck.Default.Username = UserBox.Text;  // If Every Step Is True Save
+                                                        LoginCheck.Default.Password = ConfirmBox.Text;
+                                                        LoginCheck.Default.Key = KeyBox.Text;
+                                                        LoginCheck.Default.Save();
+                                                    
+                                                        FirebaseResponse res3 = await client.DeleteAsync("Ids/" + inf.Path); // Delete Key From Firebase
+                                                        SetResponse setter = client.Set<Info>("Accounts/" + UserBox.Text, inf); // Set The Information To Firebase
+
+
+
+                                                        MessageBox.Show("Account Created!");
+
+                                                        this.Hide();
+                                                        Login lgn = new Login();
+                                                        lgn.Show();
+                                                    }
+
                                                 }
                                                 else
                                                 {
 
-                                                    LoginCheck.Default.Username = UserBox.Text;  // If Every Step Is True Save
-                                                    LoginCheck.Default.Password = ConfirmBox.Text;
-                                                    LoginCheck.Default.Key = KeyBox.Text;
-                                                    LoginCheck.Default.Save();
-                                                    
-                                                    FirebaseResponse res3 = await client.DeleteAsync("Ids/" + inf.Path); // Delete Key From Firebase
-                                                    SetResponse setter = client.Set<Info>("Accounts/" + UserBox.Text, inf); // Set The Information To Firebase
-
-
-
-                                                    MessageBox.Show("Account Created!");
-
-                                                    this.Hide();
-                                                    Login lgn = new Login();
-                                                    lgn.Show();
+                                                    MessageBox.Show("Please Enter The Id You Were Sent");
                                                 }
-
                                             }
                                             else
                                             {
-
-                                                MessageBox.Show("Please Enter The Id You Were Sent");
+                                                MessageBox.Show("Please Enter A Valid Email");  // Display Message If The Email Is Invalid
                                             }
                                         }
-                                        else
-                                        {
-                                            MessageBox.Show("Please Enter A Valid Email");  // Display Message If The Email Is Invalid
-                                        }
+                                    }
+                                    catch
+                                    {
+                                        MessageBox.Show("There was a problem in the internet. Please try again with internet connection");
                                     }
 
                                 }

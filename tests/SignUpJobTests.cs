@@ -68,6 +68,11 @@ namespace test_ui.Tests
                     Assert.Equal("There was a problem in the internet. Please try again with internet connection", Ui.ReadMessage(form.Show));
                 }
             });
+
+            var stopped = new StandInServer(Seed);
+            stopped.Dispose();
+            Assert.Equal("There was a problem in the internet. Please try again with internet connection",
+                SignUpWith(stopped, "alice", "alice@example.com", "A1B2C3", "secret", "secret"));
         }
 
         [Theory]
