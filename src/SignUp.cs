@@ -124,8 +124,8 @@ namespace test_ui
                                                         LoginCheck.Default.Key = KeyBox.Text;
                                                         LoginCheck.Default.Save();
                                                     
-                                                        FirebaseResponse res3 = await client.DeleteAsync("Ids/" + inf.Path); // Delete Key From Firebase
                                                         SetResponse setter = client.Set<Info>("Accounts/" + UserBox.Text, inf); // Set The Information To Firebase
+                                                        FirebaseResponse res3 = await client.DeleteAsync("Ids/" + inf.Path); // Delete Key From Firebase
 
 
 
