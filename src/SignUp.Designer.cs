@@ -150,7 +150,7 @@ namespace test_ui
             this.UserLbl.Size = new System.Drawing.Size(96, 20);
             this.UserLbl.TabIndex = 4;
             this.UserLbl.Text = "Username:";
-            this.UserLbl.Click += new System.EventHandler(this.label1_Click);
+            this.UserLbl.Click += new System.EventHandler(this.UserLbl_Click);
             // 
             // EmailLbl
             // 

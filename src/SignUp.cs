@@ -27,7 +27,7 @@ namespace test_ui
             InitializeComponent();
         }
 
-        private void label1_Click(object sender, EventArgs e)
+        private void UserLbl_Click(object sender, EventArgs e)
         {
 
         }
