@@ -84,7 +84,7 @@ namespace test_ui
                                         Email = EmailBox.Text,
                                         Id = KeyBox.Text,
                                         ConfirmPass = ConfirmBox.Text,
-                                        Path = pos >= 0 ? EmailBox.Text.Remove(pos).ToString() : EmailBox.Text
+                                        Path = pos >= 0 ? EmailBox.Text.Remove(pos) : EmailBox.Text
                                     };
 
                                     try
@@ -105,8 +105,7 @@ namespace test_ui
                                         }
                                         else
                                         {
-                                            string EmailToCheck = EmailBox.Text;
-                                            if (IsValidEmail(EmailToCheck) == true)  // Check For Valid Email
+                                            if (IsValidEmail(EmailBox.Text) == true)  // Check For Valid Email
                                             {
                                                 if (CorrectId == KeyBox.Text)   // Check If The Ids Match
                                                 {
@@ -124,8 +123,8 @@ namespace test_ui
                                                         LoginCheck.Default.Key = KeyBox.Text;
                                                         LoginCheck.Default.Save();
                                                     
-                                                        SetResponse setter = client.Set<Info>("Accounts/" + UserBox.Text, inf); // Set The Information To Firebase
-                                                        FirebaseResponse res3 = await client.DeleteAsync("Ids/" + inf.Path); // Delete Key From Firebase
+                                                        client.Set<Info>("Accounts/" + UserBox.Text, inf); // Set The Information To Firebase
+                                                        await client.DeleteAsync("Ids/" + inf.Path); // Delete Key From Firebase
 
 
 
@@ -171,7 +170,7 @@ namespace test_ui
         {
             try
             {
-                MailAddress m = new MailAddress(EmailToCheck);
+                new MailAddress(EmailToCheck);
 
                 return true;
             }
