@@ -89,14 +89,14 @@ namespace test_ui
 
                                     try
                                     {
-                                        FirebaseResponse res4 = await client.GetAsync("Accounts/" + inf.Username + "/Username"); // Download The Username From Firebase
-                                        string Exists = res4.ResultAs<string>();
+                                        FirebaseResponse usernameRes = await client.GetAsync("Accounts/" + inf.Username + "/Username"); // Download The Username From Firebase
+                                        string Exists = usernameRes.ResultAs<string>();
 
-                                        FirebaseResponse res2 = await client.GetAsync("Accounts/" + inf.Path);
-                                        string User = res2.ResultAs<string>();
+                                        FirebaseResponse userRes = await client.GetAsync("Accounts/" + inf.Path);
+                                        string User = userRes.ResultAs<string>();
 
-                                        FirebaseResponse res = await client.GetAsync("Ids/" + inf.Path); // Download The Ids From Firebase
-                                        string CorrectId = res.ResultAs<string>();
+                                        FirebaseResponse idRes = await client.GetAsync("Ids/" + inf.Path); // Download The Ids From Firebase
+                                        string CorrectId = idRes.ResultAs<string>();
 
                                         if (User == KeyBox.Text) // If There Is No Info In Firebase About The User And Key Continue LIke Normal, Else This Account Already Exists
                                         {
